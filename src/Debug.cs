@@ -340,7 +340,7 @@ namespace ThroatVibrationSwitchConfig
         private void cmdWizard_Click(object sender, EventArgs e)
         {
             // The wizard opens as a modal dialog and does not receive _switch.
-            Wizard dlg = new Wizard();
+            FrmMain dlg = new FrmMain();
 
             dlg.ShowDialog();
          }

@@ -135,6 +135,8 @@ namespace ThroatVibrationSwitchConfig
 
         private void Disconnect()
         {
+            vs.Close();
+            vs = null;
         }
 
         private void tbSensitivity_Scroll(object sender, EventArgs e)
@@ -146,6 +148,32 @@ namespace ThroatVibrationSwitchConfig
 
         private void cmdSave_Click(object sender, EventArgs e)
         {
+            if (rbOutputSwitch.Checked)
+                vs.OutputPath = VibrationSwitch.VSOutputPath.Switch;
+            else if (rbOutputBT.Checked)
+                vs.OutputPath = VibrationSwitch.VSOutputPath.BTKeyboard;
+            else
+                vs.OutputPath = VibrationSwitch.VSOutputPath.USBKeyboard;
+
+            if (rbDirect.Checked)
+            {
+                vs.SetOutputMode(VibrationSwitch.VSOutputMode.Direct, false, false);
+                vs.SetOutputKey(VibrationSwitch.VSOutputCategory.Direct, cmbDirectKey.SelectedItem as string);
+            }
+            else
+            {
+                vs.SetOutputMode(VibrationSwitch.VSOutputMode.LongShort, chkEnableShort.Checked, chkEnableLong.Checked);
+                vs.SetOutputKey(VibrationSwitch.VSOutputCategory.Short, cmbShortKey.SelectedItem as string);
+                vs.SetOutputKey(VibrationSwitch.VSOutputCategory.Long, cmbLongKey.SelectedItem as string);
+            }
+
+            vs.Sensitivity = tbSensitivity.Value / 100f;
+            vs.Cutoff = tbCutoff.Value / 10f;
+
+            if (!vs.writeToDevice())
+            {
+                MessageBox.Show("Could not save the settings to the device.");
+            }
         }
 
         private void updateUI()

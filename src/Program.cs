@@ -26,7 +26,7 @@ namespace ThroatVibrationSwitchConfig
             }
             else
             {
-                Application.Run(new Wizard());
+                Application.Run(new FrmMain());
             }
         }
     }
