@@ -22,6 +22,8 @@ namespace ThroatVibrationSwitchConfig
         {
             cmbHumDetectMode.SelectedIndex = 0;
             cmbAutoTune.SelectedIndex = 0;
+            // Once only: a later repaint would put back what a Get has just shown.
+            flowLayoutPanel1.Paint -= flowLayoutPanel1_Paint;
         }
 
         /// <summary>
