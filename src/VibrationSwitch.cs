@@ -144,10 +144,6 @@ namespace ThroatVibrationSwitchConfig
                 port.Write(bytes, 0, bytes.Length);
                 return true;
             }
-            catch (TimeoutException)
-            {
-                return false;
-            }
             catch (IOException)
             {
                 return false;

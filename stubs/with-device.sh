@@ -23,9 +23,7 @@ done
 # Holding the port open keeps the device there when the program closes it, as a dongle stays.
 sleep infinity <"$port" &
 holder=$!
+trap 'kill $holder $device 2>/dev/null; wait' EXIT
+trap 'exit 130' INT TERM
 
 LD_PRELOAD="$build/ioctl_pty.so" "$@"
-status=$?
-kill $holder $device 2>/dev/null
-wait 2>/dev/null
-exit $status
