@@ -148,6 +148,12 @@ namespace ThroatVibrationSwitchConfig
 
         private void cmdSave_Click(object sender, EventArgs e)
         {
+            if (!vs.IsValid())
+            {
+                MessageBox.Show("Could not save the settings to the device.");
+                return;
+            }
+
             if (rbOutputSwitch.Checked)
                 vs.OutputPath = VibrationSwitch.VSOutputPath.Switch;
             else if (rbOutputBT.Checked)

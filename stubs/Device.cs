@@ -58,7 +58,6 @@ static class Device
         Console.Error.WriteLine("ready");
 
         Dictionary<byte, byte[]> current = Factory();
-        Dictionary<byte, byte[]> saved = Factory();
         Stream input = Console.OpenStandardInput();
         Stream output = Console.OpenStandardOutput();
         byte[] header = new byte[4];
@@ -72,14 +71,9 @@ static class Device
                 continue;
 
             byte code = header[2];
-            if (code == 'w')
-            {
-                saved = new Dictionary<byte, byte[]>(current);
-            }
-            else if (code == 'z')
+            if (code == 'z')
             {
                 current = Factory();
-                saved = Factory();
             }
             else if (current.ContainsKey(code) && payload.Length == 0)
             {
@@ -97,7 +91,8 @@ static class Device
             {
                 current[code] = payload;
             }
-            // Other lengths (the autotune channel) are taken and not stored.
+            // 'w' (save: the values are kept already) and other lengths (the autotune channel) are
+            // taken and not stored.
         }
     }
 }
