@@ -177,8 +177,14 @@ namespace ThroatVibrationSwitchConfig
         {
             HCHumThresholds tableWrite = new HCHumThresholds();
             
-                tableWrite.apThreshold = (float)Convert.ToDouble(txtAPThreshold.Text); 
-                tableWrite.siThreshold = (float)Convert.ToDouble(txtSIThreshold.Text); 
+            double ap, si;
+            if (!Double.TryParse(txtAPThreshold.Text, out ap) || !Double.TryParse(txtSIThreshold.Text, out si))
+            {
+                showMessage(false);
+                return;
+            }
+                tableWrite.apThreshold = (float)ap; 
+                tableWrite.siThreshold = (float)si; 
 
             showMessage(_switch.sendCommand(tableWrite));
         }

@@ -30,9 +30,8 @@ namespace ThroatVibrationSwitchConfig {
         
         public static byte[] requestBytes()
         {
-            // A request carries no payload and passes false to addHeader, unlike the write path in
-            // serialize.
-            return addHeader( new byte[] { }, command_code, false);
+            // A request is a command frame with no payload.
+            return addHeader( new byte[] { }, command_code, true);
         }
 
         public override bool deserialize(byte[] message_buffer)

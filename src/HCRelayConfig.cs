@@ -26,7 +26,7 @@ namespace ThroatVibrationSwitchConfig {
         public ushort          min_pulse_long;
         public ushort          max_pulse_short = 0;
         public ushort          max_pulse_long = 0;
-        public static byte[]   requestBytes() { return addHeader( new byte[] { }, command_code, false); }
+        public static byte[]   requestBytes() { return addHeader( new byte[] { }, command_code, true); }
 
         public static readonly byte command_code = 0x79; //'y';
 

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,6 +24,31 @@ namespace ThroatVibrationSwitchConfig.Tests
                 screen.Refresh();
                 Application.DoEvents();
                 Assert.Equal(3, detectMode.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void HumThresholdsSetWithAnEmptyBoxShowsAMessage()
+        {
+            using (Debug screen = new Debug())
+            using (Timer closer = new Timer { Interval = 200 })
+            {
+                screen.Show();
+                bool boxShown = false;
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                        if (form != screen)
+                        {
+                            boxShown = true;
+                            form.Close();
+                            return;
+                        }
+                };
+                closer.Start();
+                typeof(Debug).GetMethod("button8_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(screen, new object[] { null, EventArgs.Empty });
+                Assert.True(boxShown);
             }
         }
     }

@@ -76,6 +76,13 @@ namespace ThroatVibrationSwitchConfig.Tests
         }
 
         [Fact]
+        public void RequestsAreCommandFrames()
+        {
+            Assert.Equal(HummingbirdCommand.requestBytes(HCRelayConfig.command_code), HCRelayConfig.requestBytes());
+            Assert.Equal(HummingbirdCommand.requestBytes(HCHumDuration.command_code), HCHumDuration.requestBytes());
+        }
+
+        [Fact]
         public void FactoryGivesNullForAShortFrameOrAnUnknownCode()
         {
             Assert.Null(HummingbirdMessageFactory.createFromWire(new byte[] { (byte)'r', (byte)'b', HCStatus.command_code }));
