@@ -23,7 +23,7 @@ namespace ThroatVibrationSwitchConfig
         {
             // Only byte 2 is read here; each creator must check the rest of the header itself.
             // Short buffers and unregistered codes give null.
-            if (buffer.Length < 4) return null;
+            if (buffer.Length < HummingbirdCommand.header_size) return null;
             byte code = buffer[2];
             if (_constructors.ContainsKey(code))
             {
@@ -126,8 +126,8 @@ namespace ThroatVibrationSwitchConfig
         public static byte messageType(byte[] payload)
         {
             // Checking against its own type byte only tests the other header fields; a failed
-            // check returns no_command (0).
-            return (payload.Length >= header_size && verifyHeader(payload, payload[2])) ? payload[2] : (byte)0;
+            // check returns no_command.
+            return (payload.Length >= header_size && verifyHeader(payload, payload[2])) ? payload[2] : no_command;
         }
 
         protected static byte[] addHeader(byte[] payload, byte message_type, bool isCommand = true)
@@ -136,10 +136,10 @@ namespace ThroatVibrationSwitchConfig
             byte[] full_payload = new byte[payload.Length + header_size];
             // copy in the payload
             Array.Copy(payload, 0, full_payload, header_size, payload.Length);
-            // constructt the header
+            // construct the header
             full_payload[0] = (isCommand) ? command_byte : response_byte; //c for command, r for response
             full_payload[1] = (byte)('b'); // binary protocol
-            full_payload[2] = (byte)message_type; // message type
+            full_payload[2] = message_type; // message type
             // One byte holds the length, so payloads must stay under 256 bytes or verifyHeader
             // rejects the frame.
             full_payload[3] = (byte)(payload.Length & 0xFF); // payload length
