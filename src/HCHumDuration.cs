@@ -76,8 +76,8 @@ namespace ThroatVibrationSwitchConfig {
                                           (byte)(max_short & 0x00FF), (byte)(max_short >> 8), 
                                           (byte)(min_long  & 0x00FF), (byte)(min_long  >> 8), 
                                           (byte)(max_long  & 0x00FF), (byte)(max_long  >> 8),
-                                          (byte)(hold_on),
-                                          (byte)(hold_off)},  command_code, true);
+                                          hold_on,
+                                          hold_off},  command_code, true);
         }
         
         /// <summary>

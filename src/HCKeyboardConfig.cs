@@ -36,14 +36,14 @@ namespace ThroatVibrationSwitchConfig {
             byte[] mb = new byte[message_buffer.Length - header_size];
             Array.Copy(message_buffer, header_size, mb, 0, mb.Length);
 
-            shortKey0Modifier = (byte)(mb[0]);
-            shortKey0         = (byte)(mb[1]);
-            shortKey1Modifier = (byte)(mb[2]);
-            shortKey1         = (byte)(mb[3]);
-            longKey0Modifier  = (byte)(mb[4]);
-            longKey0          = (byte)(mb[5]);
-            longKey1Modifier  = (byte)(mb[6]);
-            longKey1          = (byte)(mb[7]);   
+            shortKey0Modifier = mb[0];
+            shortKey0         = mb[1];
+            shortKey1Modifier = mb[2];
+            shortKey1         = mb[3];
+            longKey0Modifier  = mb[4];
+            longKey0          = mb[5];
+            longKey1Modifier  = mb[6];
+            longKey1          = mb[7];   
             _valid            = true;
             
             return _valid;

@@ -70,8 +70,8 @@ namespace ThroatVibrationSwitchConfig {
                 Console.WriteLine("Got four bytes: {0} {1} {2} {3}", mb[0], mb[1], mb[2], mb[3]);
                 // The 4-byte form leaves _sourceSI unchanged and sets only byte1 and byte2.
                 _duration = (ushort)((mb[0]) | (mb[1] << 8));
-                _byte1 = (byte)(mb[2]);
-                _byte2 = (byte)(mb[3]);
+                _byte1 = mb[2];
+                _byte2 = mb[3];
                 _valid = true;
             }
             else

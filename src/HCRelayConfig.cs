@@ -55,14 +55,14 @@ namespace ThroatVibrationSwitchConfig {
 
             // The masks keep the mode in 0 to 3 and the type in 0 to 1; a mode of 3 has no named
             // value.
-            config_modeShort  = (RelayConfigMode)(byte)(mb[0]    & 0x03);
-            config_typeShort  = (RelayConfigType)(byte)(mb[1] & 0x01);
+            config_modeShort  = (RelayConfigMode)(mb[0]    & 0x03);
+            config_typeShort  = (RelayConfigType)(mb[1] & 0x01);
             min_pulse_short   = (ushort)((mb[2]) | (mb[3] << 8));
             max_pulse_short   = (ushort)((mb[4]) | (mb[5] << 8));
 
             // The long-hum block starts at offset 6 and repeats the short-hum layout.
-            config_modeLong  = (RelayConfigMode)(byte)(mb[6]    & 0x03);
-            config_typeLong  = (RelayConfigType)(byte)(mb[7] & 0x01);
+            config_modeLong  = (RelayConfigMode)(mb[6]    & 0x03);
+            config_typeLong  = (RelayConfigType)(mb[7] & 0x01);
             min_pulse_long   = (ushort)((mb[8]) | (mb[9] << 8));
             max_pulse_long   = (ushort)((mb[10]) | (mb[11] << 8));
 
