@@ -88,12 +88,10 @@ namespace ThroatVibrationSwitchConfig
 
         private void button2_Click(object sender, EventArgs e)
         {
+            HCAutoTune autoTuneCommand = new HCAutoTune();
             // The combo index is sent as the channel number, matching the label text: 0 disables,
             // 1 is AP, 2 is SI. Reordering the combo items changes what is sent.
-            byte channel = (byte)cmbAutoTune.SelectedIndex;
-
-            HCAutoTune autoTuneCommand = new HCAutoTune();
-            autoTuneCommand.channel = channel;
+            autoTuneCommand.channel = (byte)cmbAutoTune.SelectedIndex;
 
             showMessage(_switch.sendCommand(autoTuneCommand));
         }
@@ -129,7 +127,7 @@ namespace ThroatVibrationSwitchConfig
 
             // The combo index is cast straight to DetectMode, so the item order in
             // cmbHumDetectMode must match the enum values.
-            tableWrite.detect_mode = (HCHumDuration.DetectMode)(byte)cmbHumDetectMode.SelectedIndex;
+            tableWrite.detect_mode = (HCHumDuration.DetectMode)cmbHumDetectMode.SelectedIndex;
             tableWrite.min_short = (UInt16)nudMinShort.Value;
             tableWrite.max_short = (UInt16)nudMaxShort.Value;
             tableWrite.min_long = (UInt16)nudMinLong.Value; 
@@ -160,15 +158,15 @@ namespace ThroatVibrationSwitchConfig
 
             // The mode is written back as a combo index. A mode value past the last item would
             // make SelectedIndex throw.
-            cmbHumDetectMode.SelectedIndex = (Int16)config.detect_mode;
+            cmbHumDetectMode.SelectedIndex = (int)config.detect_mode;
             // NumericUpDown throws if Value falls outside Minimum and Maximum. The designer sets
             // the maximum to 65535 to cover the full UInt16 range.
-            nudMinShort.Value = (Int64)config.min_short;
-            nudMaxShort.Value = (Int64)config.max_short;
-            nudMinLong.Value = (Int64)config.min_long;
-            nudMaxLong.Value = (Int64)config.max_long;
-            nudHoldOn.Value = (Int16)config.hold_on;
-            nudHoldOff.Value = (Int16)config.hold_off;
+            nudMinShort.Value = config.min_short;
+            nudMaxShort.Value = config.max_short;
+            nudMinLong.Value = config.min_long;
+            nudMaxLong.Value = config.max_long;
+            nudHoldOn.Value = config.hold_on;
+            nudHoldOff.Value = config.hold_off;
 
             showMessage(true);
         }
@@ -183,8 +181,8 @@ namespace ThroatVibrationSwitchConfig
                 showMessage(false);
                 return;
             }
-                tableWrite.apThreshold = (float)ap; 
-                tableWrite.siThreshold = (float)si; 
+            tableWrite.apThreshold = (float)ap;
+            tableWrite.siThreshold = (float)si;
 
             showMessage(_switch.sendCommand(tableWrite));
         }
@@ -408,16 +406,16 @@ namespace ThroatVibrationSwitchConfig
         {
             // A null reply and a reply of some other command type both become null through the
             // "as" cast, so the single check below covers both.
-            HCLastHumDuration tableWrite = _switch.queryDevice(HCLastHumDuration.command_code) as HCLastHumDuration;
+            HCLastHumDuration lastHum = _switch.queryDevice(HCLastHumDuration.command_code) as HCLastHumDuration;
 
-            Boolean valid = tableWrite != null && tableWrite.valid;
+            Boolean valid = lastHum != null && lastHum.valid;
             if (valid)
             {
                 // The raw count is scaled by 0.04 before display, so a duration of 25 shows as 1
                 // and 250 shows as 10.
-                txtHumDuration.Text = string.Format("{0}", tableWrite.duration * 0.04);
-                txtByte1.Text = string.Format("{0}", tableWrite.byte1);
-                txtByte2.Text = string.Format("{0}", tableWrite.byte2);
+                txtHumDuration.Text = string.Format("{0}", lastHum.duration * 0.04);
+                txtByte1.Text = string.Format("{0}", lastHum.byte1);
+                txtByte2.Text = string.Format("{0}", lastHum.byte2);
             }
 
             showMessage(valid);
